@@ -25,9 +25,7 @@ namespace acapamass_
            
             try
             {
-                // Typed local so that the null return is an IControl.
-                IControl globalCtrl = null;
-                return globalCtrl;
+                return null;
                 
             }
             catch (Exception exx)
@@ -798,8 +796,7 @@ namespace acapamass_
 
             try
             {
-                IControl globalCtrl = null;
-                return globalCtrl;
+                return null;
 
             }
             catch (Exception exx)
@@ -815,8 +812,7 @@ namespace acapamass_
 
             try
             {
-                IControl globalCtrl = null;
-                return globalCtrl;
+                return null;
 
             }
             catch (Exception exx)
@@ -832,8 +828,7 @@ namespace acapamass_
 
             try
             {
-                IControl globalCtrl = null;
-                return globalCtrl;
+                return null;
 
             }
             catch (Exception exx)
@@ -849,8 +844,7 @@ namespace acapamass_
 
             try
             {
-                IControl globalCtrl = null;
-                return globalCtrl;
+                return null;
 
             }
             catch (Exception exx)
@@ -866,8 +860,7 @@ namespace acapamass_
 
             try
             {
-                IControl globalCtrl = null;
-                return globalCtrl;
+                return null;
 
             }
             catch (Exception ex)
@@ -883,8 +876,7 @@ namespace acapamass_
 
             try
             {
-                IControl globalCtrl = null;
-                return globalCtrl;
+                return null;
 
             }
             catch (Exception ex)
@@ -1219,8 +1211,7 @@ namespace acapamass_
 
             try
             {
-                IGlobalVariable globalVariable = null;
-                return globalVariable;
+                return null;
                 
 
             }
@@ -1238,9 +1229,7 @@ namespace acapamass_
 
             try
             {
-                IGlobalVariable globalVariable = null;
-              
-                return globalVariable;
+                return null;
 
             }
             catch (Exception exx)
