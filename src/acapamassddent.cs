@@ -2415,7 +2415,7 @@ public class acapamassddent:IILBO, IContext, IIlboCallOut
 			// "SessionManager". It needs a live HttpContext with session state, so a call from
 			// outside a web request ends in the empty catch below.
 			ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-			IMessage IMsg = (IMessage)ISManager.GetMessageObject();	
+			IMessage IMsg = ISManager.GetMessageObject();	
 			// The error number is passed as the first argument and the method description as the
 			// third, which is the reverse of this method's own parameter order. The last argument
 			// is passed as the string "5" for every message.
