@@ -277,7 +277,7 @@ namespace acapamass_
         }
         #endregion
 
-        #region Constructor_Before_AddViewInfo Members
+        #region Constructor_Start Members
             /// <summary>
             /// Constructor hooks return true and have no logging in their catch. They only wrap and
             /// rethrow.
